@@ -19,6 +19,8 @@ namespace Enterprise.Ui.WpfResources
             {
                 // PNG keeps transparency through the round trip into the WPF bitmap.
                 image.Save(memoryStream, ImageFormat.Png);
+                // Rewinds so the decoder reads the PNG from its start.
+                memoryStream.Position = 0;
 
                 var imageSource = new BitmapImage();
 
@@ -38,7 +40,10 @@ namespace Enterprise.Ui.WpfResources
             AdvancedGuard.CheckValuesNotNull(new { icon });
 
             // Converts the icon to a bitmap first so it takes the same PNG path.
-            return icon.ToBitmap().ToImageSource();
+            using (var bitmap = icon.ToBitmap())
+            {
+                return bitmap.ToImageSource();
+            }
         }
     }
 }
