@@ -26,7 +26,7 @@ namespace Enterprise.Ui.WpfResources
              {
                  // The designer gets a fixed "ru-RU" provider from the subclass factory; at run
                  // time the shared default provider is used.
-                 return IsInDesingMode ?
+                 return IsInDesignMode ?
                      ResourceProviderExtensions.CreateResourceProvider(GetDesignTimeResourceProviderFactory(), "ru-RU") :
                      Common.Localizing.ResourceProvider.Default;
              }
@@ -52,7 +52,7 @@ namespace Enterprise.Ui.WpfResources
          }
          
 
-         private static bool IsInDesingMode
+         private static bool IsInDesignMode
          {
              get
              {
